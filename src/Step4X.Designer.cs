@@ -103,6 +103,7 @@ namespace caltatix
 			catch(IOException)
 			{
 				MessageBox.Show(Program.Language ? "K souboru nelze přistoupit." : "Can't access the file.", Program.Language ? "Chyba" : "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				jarpath = null;
 				return;
 			}
 			Patcher.Backup(jarpath);
