@@ -71,6 +71,8 @@ namespace caltatix
 					{
 						MessageBox.Show("The JSON file cannot be patched.");
 					}
+					Directory.Delete(newverpath);
+					Application.Exit();
 					return;
 				}
 			}
@@ -104,6 +106,7 @@ namespace caltatix
 			{
 				MessageBox.Show(Program.Language ? "K souboru nelze přistoupit." : "Can't access the file.", Program.Language ? "Chyba" : "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				jarpath = null;
+				Application.Exit();
 				return;
 			}
 			Patcher.Backup(jarpath);
@@ -227,7 +230,7 @@ namespace caltatix
 					str = "Incorrect files may have been modified.\nSkins: {0}\nCapes: {1}";
 				}
 				MessageBox.Show(string.Format(str, skcount, cpcount), Program.Language ? "Varování" : "Warning");
-				MainForm.Current.GoNext(type == 1 ? (UserControl)new Step5X(ver) : (UserControl)new Step5());
+				MainForm.Current.GoNext(type != -1 ? (UserControl)new Step5X(ver) : (UserControl)new Step5());
 			}
 		}
 

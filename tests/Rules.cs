@@ -31,13 +31,25 @@ public class Rules
 		Assert.Equal("{\"libraries\":[{\"name\":\"org.lwjgl:lwjgl:2.9\"}]}",new JavaScriptSerializer().Serialize(json));
 	}
 	[Fact]
+	public void NewVersionByAuthlibStopsWhenTheJsonHasNoAuthlib()
+	{	string game=Wizard.Game();
+		File.WriteAllText(Path.Combine(game,"versions","1.8","1.8.json"),"{\"id\":\"1.8\",\"libraries\":[]}");
+		using(var w=new Wizard())
+		{	w.Choose(0);
+			w.Pick(game,"1.8",true);
+			Assert.Equal("|The JSON file cannot be patched.",Assert.Single(w.Messages));
+			Assert.True(w.Exited);
+		}
+		Assert.False(Directory.Exists(Path.Combine(game,"versions","caltatix-1.8")));
+	}
+	[Fact]
 	public void NewVersionWithWrongCountsWarns()
 	{	string game=Wizard.Game(Wizard.Skin);
 		using(var w=new Wizard())
 		{	w.Choose(0);
 			w.Pick(game,"1.8");
 			Assert.Equal("Warning|Incorrect files may have been modified.\nSkins: 1\nCapes: 0",Assert.Single(w.Messages));
-			Assert.IsType<Step5>(w.Step);
+			Assert.IsType<Step5X>(w.Step);
 		}
 	}
 	[Fact]
@@ -48,6 +60,7 @@ public class Rules
 		{	w.Choose(1);
 			w.Pick(game,"1.8");
 			Assert.Equal("Error|Can't access the file.",w.Messages[w.Messages.Count-1]);
+			Assert.True(w.Exited);
 		}
 		Assert.False(File.Exists(jar));
 	}

@@ -9,11 +9,12 @@ using Ionic.Zip;
 using caltatix;
 [assembly:Xunit.CollectionBehavior(DisableTestParallelization=true)]
 
-// Opens the program's window as Program.Main does and drives its screens; every message box is closed and its caption and text kept.
+// Opens the program's window as Program.Main does and drives its screens; every message box is closed and its caption and text kept, and Application.Exit is kept from closing the window.
 class Wizard:IDisposable
 {	public const string Skin="http://s3.amazonaws.com/MinecraftSkins/",Cape="http://s3.amazonaws.com/MinecraftCloaks/";
 	public readonly MainForm Form=new MainForm();
 	public readonly List<string> Messages=new List<string>();
+	public bool Exited;
 	readonly Timer timer=new Timer{Interval=50};
 	public Wizard()
 	{	timer.Tick+=(s,e)=>
@@ -23,6 +24,7 @@ class Wizard:IDisposable
 			}
 		};
 		timer.Start();
+		Form.FormClosing+=(s,e)=>e.Cancel=Exited|=e.CloseReason==CloseReason.ApplicationExitCall;
 		Form.Show();
 	}
 	public Control Step{get{return Get<Panel>(Form,"panel1").Controls[0];}}
