@@ -24,7 +24,10 @@ class Wizard:IDisposable
 			}
 		};
 		timer.Start();
-		Form.FormClosing+=(s,e)=>e.Cancel=Exited|=e.CloseReason==CloseReason.ApplicationExitCall;
+		Form.FormClosing+=(s,e)=>
+		{	if(e.CloseReason==CloseReason.ApplicationExitCall)
+				Exited=e.Cancel=true;
+		};
 		Form.Show();
 	}
 	public Control Step{get{return Get<Panel>(Form,"panel1").Controls[0];}}
