@@ -20,11 +20,11 @@ namespace caltatix
 
 		private System.Windows.Forms.ProgressBar progressBar1;
 		
-		public Step4X(string ver, int type, bool auth)
+		public Step4X(string path, int type, bool auth)
 		{
-			path = ver;
-			this.ver = Path.GetFileName(ver);
-			versions = Path.GetDirectoryName(ver);
+			this.path = path;
+			ver = Path.GetFileName(path);
+			versions = Path.GetDirectoryName(path);
 			this.type = type;
 			this.auth = auth;
 
