@@ -117,11 +117,6 @@ namespace caltatix
 			}
 		}
 
-		private void Prepare()
-		{
-
-		}
-
 		private bool TypeModded()
 		{
 			var jss = new JavaScriptSerializer();
