@@ -206,7 +206,7 @@ namespace caltatix
 			if(skcount == 1 && cpcount == 1)
 			{
 				MessageBox.Show(Program.Language ? "Modifikace se úspěšně nainstalovala." : "Modification have been successfully installed.", Program.Language ? "Úspěch" : "Success");
-				MainForm.Current.GoNext(type != -1 ? (UserControl)new Step5X(ver) : (UserControl)new Step5());
+				MainForm.Current.GoNext(type != -1 ? (UserControl)new Step5X(ver) : new Step5());
 			}
 			else if(skcount == 0 && cpcount == 0)
 			{
@@ -225,7 +225,7 @@ namespace caltatix
 					str = "Incorrect files may have been modified.\nSkins: {0}\nCapes: {1}";
 				}
 				MessageBox.Show(string.Format(str, skcount, cpcount), Program.Language ? "Varování" : "Warning");
-				MainForm.Current.GoNext(type != -1 ? (UserControl)new Step5X(ver) : (UserControl)new Step5());
+				MainForm.Current.GoNext(type != -1 ? (UserControl)new Step5X(ver) : new Step5());
 			}
 		}
 
